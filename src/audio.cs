@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Both methods are empty, so this component does nothing at runtime.
+/// </summary>
+public class audio : MonoBehaviour {
+	// Use this for initialization
+	void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	void Update () {
+	}
+}
