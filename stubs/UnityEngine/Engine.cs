@@ -45,7 +45,9 @@ namespace UnityEngine {
 		public static bool Frame (float seconds) {
 			Time.deltaTime = seconds * Time.timeScale;
 			time += Time.deltaTime;
-			for (var fresh = Live ().Where (c => !c.started).ToArray (); fresh.Length > 0; fresh = Live ().Where (c => !c.started).ToArray ())
+			// Also starts what another Start switched on in this frame.
+			Component[] fresh;
+			while ((fresh = Live ().Where (c => !c.started).ToArray ()).Length > 0)
 				foreach (var component in fresh)
 					if (component.gameObject.activeSelf) {
 						component.started = true;
