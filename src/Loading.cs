@@ -26,10 +26,10 @@ public class Loading : MonoBehaviour
     }
     IEnumerator LoadingScr()
     {
-        // The 16-second wait uses scaled time, so it never ends while timeScale is 0.
+        // Undoes the timeScale of 0 that Timer and levelfailed set before the wait: the 16-second
+        // wait uses scaled time, so it would never end while timeScale is 0.
+        Time.timeScale = 1f;
         yield return new WaitForSeconds(16);
         Application.LoadLevel(1);
-        // Undoes the timeScale of 0 that Timer and levelfailed set.
-        Time.timeScale = 1f;
     }
 }

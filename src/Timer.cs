@@ -26,9 +26,9 @@ public class Timer : MonoBehaviour
 		startTime-=Time.deltaTime;           
 		
 
-        // For example, startTime 75.4 shows 1:15.
+        // For example, startTime 75.4 shows 1:15 and 119.7 shows 1:59.
         string minutes = ((int)startTime / 60).ToString();
-        string seconds = (startTime % 60).ToString("f0");
+        string seconds = ((int)startTime % 60).ToString();
 
         timeText.text = minutes + ":" + seconds;
 

@@ -69,10 +69,15 @@ public class GameTests {
 	}
 
 	[Fact]
-	public void LoadingWaitDoesNotEndWhileTimeScaleIsZero () {
-		Time.timeScale = 0f;
-		Frame (20);
-		Assert.Equal (0, Engine.Scene);
+	public void LoadingOpenedAfterAFailedLevelRestoresTimeAndReachesTheMenu () {
+		PlayLevel (menu => menu.LevelOne ());
+		Frame (90);
+		Assert.Equal (0f, Time.timeScale);
+		Application.LoadLevel (0);
+		Frame (0);
+		Frame (16);
+		Assert.Equal (1, Engine.Scene);
+		Assert.Equal (1f, Time.timeScale);
 	}
 
 	[Fact]
@@ -171,8 +176,11 @@ public class GameTests {
 		PlayLevel (menu => menu.LevelOne ());
 		Frame (1);
 		Assert.Equal ("1:29", Find ("Time").GetComponent<Text> ().text);
+		// 59.7 seconds left: the seconds are cut, not rounded up to 60.
+		Frame (29.3f);
+		Assert.Equal ("0:59", Find ("Time").GetComponent<Text> ().text);
 		Assert.False (Find ("LevelFail").activeSelf);
-		Frame (89);
+		Frame (60);
 		Assert.Equal (0f, Time.timeScale);
 		Assert.True (Find ("LevelFail").activeSelf);
 	}
