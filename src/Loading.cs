@@ -26,8 +26,8 @@ public class Loading : MonoBehaviour
     }
     IEnumerator LoadingScr()
     {
-        // Undoes the timeScale of 0 that Timer and levelfailed set before the wait: the 16-second
-        // wait uses scaled time, so it would never end while timeScale is 0.
+        // First undoes the timeScale of 0 that Timer and levelfailed set: the 16-second wait uses
+        // scaled time, so it would never end while timeScale is 0.
         Time.timeScale = 1f;
         yield return new WaitForSeconds(16);
         Application.LoadLevel(1);
